@@ -3,12 +3,16 @@ var lastValue = 0;
 var insurances = [];
 var obligations = [];
 
+function valueOf(box) {
+    return parseFloat(box.value) || 0;
+}
+
 function number(id) {
-    return parseFloat(document.getElementById(id).value) || 0;
+    return valueOf(document.getElementById(id));
 }
 
 function onFocus(box) {
-    lastValue = parseFloat(box.value) || 0;
+    lastValue = valueOf(box);
 }
 
 function addToSum(id, change) {
@@ -17,11 +21,11 @@ function addToSum(id, change) {
 }
 
 function updateEarningsVal(box) {
-    addToSum("Box_SumInc", (parseFloat(box.value) || 0) - lastValue);
+    addToSum("Box_SumInc", valueOf(box) - lastValue);
 }
 
 function updateSpendingsVal(box) {
-    addToSum("Box_SumSpe", (parseFloat(box.value) || 0) - lastValue);
+    addToSum("Box_SumSpe", valueOf(box) - lastValue);
 }
 
 // The household charge of Button_send_Click: 450 for one person, 700 for two and 150 for each further one.

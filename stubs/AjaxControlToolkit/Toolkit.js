@@ -37,16 +37,16 @@ var AjaxControlToolkit = {
         callout.textContent = validator.errormessage;
         callout.style.display = "none";
         field.parentNode.insertBefore(callout, field.nextSibling);
-        AjaxControlToolkit.callouts[validator.id] = callout;
-        if (!window.ValidatorUpdateDisplay.callouts) {
+        var callouts = AjaxControlToolkit.callouts;
+        if (Object.keys(callouts).length == 0) {
             var update = window.ValidatorUpdateDisplay;
             window.ValidatorUpdateDisplay = function (v, valid) {
-                var shown = AjaxControlToolkit.callouts[v.id];
+                var shown = callouts[v.id];
                 if (shown) { shown.style.display = valid ? "none" : "inline-block"; }
                 update(v, valid);
             };
-            window.ValidatorUpdateDisplay.callouts = true;
         }
+        callouts[validator.id] = callout;
     },
 
     DragPanelExtender: function (options) {
