@@ -21,6 +21,7 @@ namespace AWE_WebClient.Tests
                 "--disable-component-update", "--disable-sync", "--user-data-dir=" + System.IO.Directory.CreateTempSubdirectory().FullName);
             driver = new ChromeDriver(ChromeDriverService.CreateDefaultService("/usr/bin", "chromedriver"), options);
             wait = new WebDriverWait(driver, TimeSpan.FromSeconds(20));
+            wait.IgnoreExceptionTypes(typeof(StaleElementReferenceException));
             driver.Navigate().GoToUrl(SiteFixture.Url);
             driver.FindElement(By.LinkText("Zur Kreditprüfung")).Click();
         }
