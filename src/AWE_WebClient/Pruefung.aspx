@@ -81,9 +81,9 @@
 
     <asp:Panel ID="PopUpPane_Kfz" runat="server" CssClass="popup">
         <h3 id="kfzHandle">Fahrzeuge</h3>
-        <p><label><span>Pkw (groß)</span><asp:ListBox ID="List_MobilityMax" runat="server" Rows="1" EnableViewState="false" /></label></p>
-        <p><label><span>Pkw (klein)</span><asp:ListBox ID="List_MobilityMin" runat="server" Rows="1" EnableViewState="false" /></label></p>
-        <p><label><span>Motorrad</span><asp:ListBox ID="List_Bike" runat="server" Rows="1" EnableViewState="false" /></label></p>
+        <p><label><span>Pkw (groß)</span><asp:ListBox ID="List_MobilityMax" runat="server" Rows="1" /></label></p>
+        <p><label><span>Pkw (klein)</span><asp:ListBox ID="List_MobilityMin" runat="server" Rows="1" /></label></p>
+        <p><label><span>Motorrad</span><asp:ListBox ID="List_Bike" runat="server" Rows="1" /></label></p>
         <input type="button" id="OkButton_Kfz" value="Übernehmen" onclick="setMobility()" />
         <input type="button" id="CancelButton_Kfz" runat="server" value="Abbrechen" />
     </asp:Panel>

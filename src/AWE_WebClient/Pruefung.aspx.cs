@@ -49,11 +49,14 @@ namespace AWE_WebClient
             Box_Sum.Attributes.Add("readonly", "readonly");
 
 
-            for (int i = 0; i <= 10; i++)
+            if (!IsPostBack)
             {
-                List_MobilityMax.Items.Add(new ListItem((i).ToString(), "175"));
-                List_MobilityMin.Items.Add(new ListItem((i).ToString(), "250"));
-                List_Bike.Items.Add(new ListItem((i).ToString(), "125"));
+                for (int i = 0; i <= 10; i++)
+                {
+                    List_MobilityMax.Items.Add(new ListItem((i).ToString(), "175"));
+                    List_MobilityMin.Items.Add(new ListItem((i).ToString(), "250"));
+                    List_Bike.Items.Add(new ListItem((i).ToString(), "125"));
+                }
             }
 
         }
@@ -73,6 +76,7 @@ namespace AWE_WebClient
         [System.Web.Services.WebMethod(EnableSession = true)]
         public static bool Submit(string jsonInsurance, string jsonObligation)
         {
+            HttpContext.Current.Session.Remove("ReliablityService.WebRequest");
             ReliablityService.WebRequest req = SessionRequest();
             JavaScriptSerializer serializer = new JavaScriptSerializer();
             ReliablityService.Insurance[] inArray = serializer.Deserialize<ReliablityService.Insurance[]>(jsonInsurance);

@@ -79,6 +79,7 @@ namespace AWE_WebClient.Tests
 
             wait.Until(d => Element("PopUpPane_Bonity").Displayed);
             Assert.StartsWith("Voll kreditwürdig", Element("Label_WebService").Text);
+            Assert.Equal(11, driver.FindElements(By.CssSelector("#List_MobilityMin option")).Count);
         }
 
         [Fact]

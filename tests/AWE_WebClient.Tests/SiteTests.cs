@@ -45,6 +45,22 @@ namespace AWE_WebClient.Tests
         [InlineData("1500", "400", "", 250, 250, "Kreditwürdig")]
         public async Task SendShowsTheVerdictInItsDialog(string income, string rent, string persons, int insuranceCharge, int obligationRate, string verdict)
         {
+            string answer = await Send(income, rent, persons, insuranceCharge, obligationRate);
+
+            Assert.Equal(verdict, Regex.Match(answer, "id=\"Label_WebService\">([^<]*)").Groups[1].Value.Trim());
+            Assert.Contains("\"popup\":\"PopUpPane_Bonity\",\"cancel\":\"CancelButton_Bonity\",\"ok\":null,\"show\":true", answer);
+        }
+
+        [Fact]
+        public async Task BoxEmptiedBeforeTheNextSendIsNotCountedAgain()
+        {
+            await Send("1000", "600", "", 0, 0);
+
+            Assert.Contains("Voll kreditwürdig", await Send("1000", "", "", 0, 0));
+        }
+
+        private async Task<string> Send(string income, string rent, string persons, int insuranceCharge, int obligationRate)
+        {
             string page = await client.GetStringAsync("Pruefung.aspx");
             await Submit("[{\"name\":\"Leben\",\"sum\":1000,\"monthlyCharge\":" + insuranceCharge + "}]",
                 "[{\"bank\":\"Sparkasse\",\"totalDebt\":5000,\"restOfDebt\":2000,\"rate\":" + obligationRate + "}]");
@@ -61,10 +77,7 @@ namespace AWE_WebClient.Tests
             form["ctl00$Content$Button_send"] = "Kreditwürdigkeit prüfen";
 
             HttpResponseMessage response = await client.PostAsync("Pruefung.aspx", new FormUrlEncodedContent(form));
-            string answer = await response.Content.ReadAsStringAsync();
-
-            Assert.Equal(verdict, Regex.Match(answer, "id=\"Label_WebService\">([^<]*)").Groups[1].Value.Trim());
-            Assert.Contains("\"popup\":\"PopUpPane_Bonity\",\"cancel\":\"CancelButton_Bonity\",\"ok\":null,\"show\":true", answer);
+            return await response.Content.ReadAsStringAsync();
         }
 
         private async Task<string> Submit(string insurances, string obligations)
