@@ -53,9 +53,9 @@ namespace AWE_WebClient
             {
                 for (int i = 0; i <= 10; i++)
                 {
-                    List_MobilityMax.Items.Add(new ListItem((i).ToString(), "175"));
-                    List_MobilityMin.Items.Add(new ListItem((i).ToString(), "250"));
-                    List_Bike.Items.Add(new ListItem((i).ToString(), "125"));
+                    List_MobilityMax.Items.Add(new ListItem(i.ToString(), "175"));
+                    List_MobilityMin.Items.Add(new ListItem(i.ToString(), "250"));
+                    List_Bike.Items.Add(new ListItem(i.ToString(), "125"));
                 }
             }
 
@@ -79,10 +79,8 @@ namespace AWE_WebClient
             HttpContext.Current.Session.Remove("ReliablityService.WebRequest");
             ReliablityService.WebRequest req = SessionRequest();
             JavaScriptSerializer serializer = new JavaScriptSerializer();
-            ReliablityService.Insurance[] inArray = serializer.Deserialize<ReliablityService.Insurance[]>(jsonInsurance);
-            req.insurances = inArray;
-            ReliablityService.Obligation[] obArray = serializer.Deserialize<ReliablityService.Obligation[]>(jsonObligation);
-            req.obligations = obArray;
+            req.insurances = serializer.Deserialize<ReliablityService.Insurance[]>(jsonInsurance);
+            req.obligations = serializer.Deserialize<ReliablityService.Obligation[]>(jsonObligation);
             
             return true;
         }
@@ -173,7 +171,7 @@ namespace AWE_WebClient
                 req.duration = int.Parse(standardDuration.value);
                 req.durationSpecified = true;
                 ParameterService.Data standardInterestRate = parameterService.getParamByKey("standardValues", "standardInterestRate");
-                req.interestRate = Double.Parse(standardInterestRate.value, System.Globalization.CultureInfo.InvariantCulture); ;
+                req.interestRate = Double.Parse(standardInterestRate.value, System.Globalization.CultureInfo.InvariantCulture);
                 req.interestRateSpecified = true;
                 req.credit = Double.Parse(Box_CreditVol.Text);
                 req.creditSpecified = true;
