@@ -93,7 +93,7 @@ namespace AWE_WebClient
                 ReliablityService.WebRequest req = SessionRequest();
                 req.charges = 0;
                 int res_conditions;
-                bool res_reliability;
+                bool res_conditionsSpecified;
 
                 if(Box_SumInc.Text != "")
                 {
@@ -176,7 +176,7 @@ namespace AWE_WebClient
                 req.credit = Double.Parse(Box_CreditVol.Text);
                 req.creditSpecified = true;
 
-                webService.checkReliability(req, out res_conditions, out res_reliability);
+                webService.checkReliability(req, out res_conditions, out res_conditionsSpecified);
 
                 switch (res_conditions)
                 {
